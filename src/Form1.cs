@@ -34,7 +34,7 @@ namespace Java_installer
                     Directory.CreateDirectory(javapatch);
                 // Download java
                 web_client = new WebClient();
-                web_client.DownloadFileAsync(new Uri("https://downloads.example/Java.zip?dl=1"), javapatch + @"\Java.zip");
+                web_client.DownloadFileAsync(new Uri(MySettingsProperty.Settings.DownloadUrl), javapatch + @"\Java.zip");
                 // check if multiple inputs disable button
                 Button1.Enabled = false;
             }
@@ -42,7 +42,7 @@ namespace Java_installer
             {
                 ProjectData.SetProjectError(ex);
                 var ex1 = ex;
-                _ = Interaction.MsgBox(ex1, MsgBoxStyle.OkOnly);
+                _ = Interaction.MsgBox(ex1.Message, MsgBoxStyle.OkOnly);
                 Directory.Delete(javapatch);
                 Application.Exit();
                 ProjectData.ClearProjectError();
@@ -101,7 +101,7 @@ namespace Java_installer
         private void Button3_Click(object sender, EventArgs e)
         {
             // Get verision
-            _ = System.Diagnostics.Process.Start("cmd", @"/k java -version & cd C:\");
+            _ = System.Diagnostics.Process.Start("cmd", @"/k java -version & cd C:\\");
         }
 
         private void Form1_Load(object sender, EventArgs e)

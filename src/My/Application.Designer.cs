@@ -42,6 +42,15 @@ namespace Java_installer.My {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://downloads.example/Java.zip?dl=1")]
+        public string DownloadUrl {
+            get {
+                return ((string)(this["DownloadUrl"]));
+            }
+        }
     }
 }
 
@@ -273,5 +282,45 @@ namespace Java_installer.My {
         private static global::Java_installer.My.MyProject.ThreadSafeObjectProvider<global::Java_installer.My.MyProject.MyForms> m_MyFormsObjectProvider = new global::Java_installer.My.MyProject.ThreadSafeObjectProvider<global::Java_installer.My.MyProject.MyForms>();
         
         private static readonly global::Java_installer.My.MyProject.ThreadSafeObjectProvider<global::Java_installer.My.MyProject.MyWebServices> m_MyWebServicesObjectProvider = new global::Java_installer.My.MyProject.ThreadSafeObjectProvider<global::Java_installer.My.MyProject.MyWebServices>();
+    }
+}
+
+namespace Java_installer.My {
+    
+    
+    [global::Microsoft.VisualBasic.CompilerServices.StandardModule()]
+    [global::Microsoft.VisualBasic.HideModuleName()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::Java_installer.My.MySettings Settings {
+            get {
+                return global::Java_installer.My.MySettings.Default;
+            }
+        }
+    }
+    
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class MyComputer : global::Microsoft.VisualBasic.Devices.Computer {
+    }
+    
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase {
+        
+        [global::System.STAThread()]
+        internal static void Main(string[] Args) {
+            global::Java_installer.My.MyProject.Application.Run(Args);
+        }
+        
+        public MyApplication() {
+            this.EnableVisualStyles = true;
+            this.SaveMySettingsOnExit = true;
+        }
+        
+        protected override void OnCreateMainForm() {
+            this.MainForm = global::Java_installer.My.MyProject.Forms.Form1;
+        }
     }
 }
