@@ -315,7 +315,6 @@ namespace Java_installer.My {
         }
         
         public MyApplication() {
-            this.EnableVisualStyles = true;
             this.SaveMySettingsOnExit = true;
         }
         
