@@ -33,6 +33,7 @@ namespace Java_installer
                 if (!Directory.Exists(javapatch))
                     Directory.CreateDirectory(javapatch);
                 // Download java
+                web_client.Dispose();
                 web_client = new WebClient();
                 web_client.DownloadFileAsync(new Uri(MySettingsProperty.Settings.DownloadUrl), javapatch + @"\Java.zip");
                 // check if multiple inputs disable button
@@ -43,7 +44,8 @@ namespace Java_installer
                 ProjectData.SetProjectError(ex);
                 var ex1 = ex;
                 _ = Interaction.MsgBox(ex1.Message, MsgBoxStyle.OkOnly);
-                Directory.Delete(javapatch);
+                if (Directory.Exists(javapatch))
+                    Directory.Delete(javapatch, true);
                 Application.Exit();
                 ProjectData.ClearProjectError();
             }
@@ -56,12 +58,20 @@ namespace Java_installer
 
         private void web_client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            // If the download failed, remove the folder and exit.
+            if (e.Error != null)
+            {
+                _ = Interaction.MsgBox(e.Error.Message, MsgBoxStyle.OkOnly);
+                Directory.Delete(javapatch, true);
+                Application.Exit();
+                return;
+            }
             // Unzip java to destination.
             ZipFile.ExtractToDirectory(javapatch + @"\Java.zip", javapatch);
             // Delete file.
             File.Delete(javapatch + @"\Java.zip");
             // Add java settings to environment
-            _ = System.Diagnostics.Process.Start("cmd", "/c setx JAVA_HOME \"" + javapatch + @""" & setx PATH %JAVA_HOME%\bin; & setx CLASSPATH %JAVA_HOME%\lib;");
+            _ = System.Diagnostics.Process.Start("cmd", "/c setx JAVA_HOME \"" + javapatch + @""" & setx PATH """ + javapatch + @"\bin;" + Environment.GetEnvironmentVariable("PATH", EnvironmentVariableTarget.User) + @""" & setx CLASSPATH """ + javapatch + @"\lib;""");
             // Check if java is installed
             ProgressBar1.Visible = false;
             Label2.Visible = true;
@@ -106,8 +116,8 @@ namespace Java_installer
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // check if java is installed.
-            if (Directory.Exists(javapatch))
+            // check if java is installed: a Java.zip left in the folder means an earlier install did not finish.
+            if (Directory.Exists(javapatch) && !File.Exists(javapatch + @"\Java.zip"))
             {
                 ProgressBar1.Visible = false;
                 Label2.Visible = true;
