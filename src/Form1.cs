@@ -42,8 +42,7 @@ namespace Java_installer
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
-                _ = Interaction.MsgBox(ex1.Message, MsgBoxStyle.OkOnly);
+                _ = Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 if (Directory.Exists(javapatch))
                     Directory.Delete(javapatch, true);
                 Application.Exit();
