@@ -16,12 +16,12 @@ namespace Java_installer
         public Form1()
         {
             Load += Form1_Load;
-            javapatch = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Java";
+            javapath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Java";
             web_client = new WebClient();
             InitializeComponent();
         }
 
-        private string javapatch;
+        private string javapath;
 
         private void Button1_Click(object sender, EventArgs e)
         {
@@ -30,12 +30,12 @@ namespace Java_installer
                 // progressbar
                 ProgressBar1.Visible = true;
                 // If the path doesn't exist, create one.
-                if (!Directory.Exists(javapatch))
-                    Directory.CreateDirectory(javapatch);
+                if (!Directory.Exists(javapath))
+                    Directory.CreateDirectory(javapath);
                 // Download java
                 web_client.Dispose();
                 web_client = new WebClient();
-                web_client.DownloadFileAsync(new Uri(MySettingsProperty.Settings.DownloadUrl), javapatch + @"\Java.zip");
+                web_client.DownloadFileAsync(new Uri(MySettingsProperty.Settings.DownloadUrl), javapath + @"\Java.zip");
                 // check if multiple inputs disable button
                 Button1.Enabled = false;
             }
@@ -43,8 +43,8 @@ namespace Java_installer
             {
                 ProjectData.SetProjectError(ex);
                 _ = Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
-                if (Directory.Exists(javapatch))
-                    Directory.Delete(javapatch, true);
+                if (Directory.Exists(javapath))
+                    Directory.Delete(javapath, true);
                 Application.Exit();
                 ProjectData.ClearProjectError();
             }
@@ -61,16 +61,16 @@ namespace Java_installer
             if (e.Error != null)
             {
                 _ = Interaction.MsgBox(e.Error.Message, MsgBoxStyle.OkOnly);
-                Directory.Delete(javapatch, true);
+                Directory.Delete(javapath, true);
                 Application.Exit();
                 return;
             }
             // Unzip java to destination.
-            ZipFile.ExtractToDirectory(javapatch + @"\Java.zip", javapatch);
+            ZipFile.ExtractToDirectory(javapath + @"\Java.zip", javapath);
             // Delete file.
-            File.Delete(javapatch + @"\Java.zip");
+            File.Delete(javapath + @"\Java.zip");
             // Add java settings to environment
-            _ = System.Diagnostics.Process.Start("cmd", "/c setx JAVA_HOME \"" + javapatch + @""" & setx PATH """ + javapatch + @"\bin;" + Environment.GetEnvironmentVariable("PATH", EnvironmentVariableTarget.User) + @""" & setx CLASSPATH """ + javapatch + @"\lib;""");
+            _ = System.Diagnostics.Process.Start("cmd", "/c setx JAVA_HOME \"" + javapath + @""" & setx PATH """ + javapath + @"\bin;" + Environment.GetEnvironmentVariable("PATH", EnvironmentVariableTarget.User) + @""" & setx CLASSPATH """ + javapath + @"\lib;""");
             // Check if java is installed
             ProgressBar1.Visible = false;
             Label2.Visible = true;
@@ -116,7 +116,7 @@ namespace Java_installer
         private void Form1_Load(object sender, EventArgs e)
         {
             // check if java is installed: a Java.zip left in the folder means an earlier install did not finish.
-            if (Directory.Exists(javapatch) && !File.Exists(javapatch + @"\Java.zip"))
+            if (Directory.Exists(javapath) && !File.Exists(javapath + @"\Java.zip"))
             {
                 ProgressBar1.Visible = false;
                 Label2.Visible = true;
